@@ -197,7 +197,7 @@ namespace WindowsFormsApplication1
 
         private void window_radio_button_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !window_radio_button.Checked)
             {
                 return;
             }
@@ -208,7 +208,7 @@ namespace WindowsFormsApplication1
 
         private void fullscreen_radio_button_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !fullscreen_radio_button.Checked)
             {
                 return;
             }
@@ -239,7 +239,7 @@ namespace WindowsFormsApplication1
 
         private void radio_button_fps1_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !radio_button_fps1.Checked)
             {
                 return;
             }
@@ -250,7 +250,7 @@ namespace WindowsFormsApplication1
 
         private void radio_button_fps2_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !radio_button_fps2.Checked)
             {
                 return;
             }
@@ -281,7 +281,7 @@ namespace WindowsFormsApplication1
 
         private void device_radio_button_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !device_radio_button.Checked)
             {
                 return;
             }
@@ -293,7 +293,7 @@ namespace WindowsFormsApplication1
 
         private void logging_radio_button_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !logging_radio_button.Checked)
             {
                 return;
             }
@@ -303,7 +303,7 @@ namespace WindowsFormsApplication1
 
         private void logged_radio_button_CheckedChanged(object sender, EventArgs e)
         {
-            if (ignorePostingHistory)
+            if (ignorePostingHistory || !logged_radio_button.Checked)
             {
                 return;
             }
@@ -410,11 +410,11 @@ namespace WindowsFormsApplication1
         {
             if (settings.screen_mode == 0)
             {
-                window_radio_button.Select();
+                window_radio_button.Checked = true;
             }
             else if (settings.screen_mode == 1)
             {
-                fullscreen_radio_button.Select();
+                fullscreen_radio_button.Checked = true;
             }
         }
 
@@ -422,15 +422,15 @@ namespace WindowsFormsApplication1
         {
             if (settings.input_mode == 0)
             {
-                device_radio_button.Select();
+                device_radio_button.Checked = true;
             }
             else if (settings.input_mode == 1)
             {
-                logging_radio_button.Select();
+                logging_radio_button.Checked = true;
             }
             else if (settings.input_mode == 2)
             {
-                logged_radio_button.Select();
+                logged_radio_button.Checked = true;
             }
 
         }
@@ -439,11 +439,11 @@ namespace WindowsFormsApplication1
         {
             if (settings.fps == 30)
             {
-                radio_button_fps1.Select();
+                radio_button_fps1.Checked = true;
             }
             else if (settings.fps == 60)
             {
-                radio_button_fps2.Select();
+                radio_button_fps2.Checked = true;
             }
         }
 

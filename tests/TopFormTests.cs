@@ -120,6 +120,28 @@ namespace WindowsFormsApplication1.Tests
             Assert.False(CloseAnswering(DialogResult.Cancel));
         }
 
+        [Fact]
+        public void UndoAndRedoStepThroughTheEditsOnScreenAndInWhatSaveWrites()
+        {
+            Click("window_radio_button");
+            Click("radio_button_fps1");
+
+            Menu("undo_menu_item");
+            Assert.True(Find<RadioButton>("radio_button_fps2").Checked);
+            Assert.True(Find<RadioButton>("window_radio_button").Checked);
+            Menu("undo_menu_item");
+            Assert.True(Find<RadioButton>("fullscreen_radio_button").Checked);
+            Assert.False(Find<RadioButton>("window_radio_button").Checked);
+            Menu("undo_menu_item");
+
+            Menu("redo_menu_item");
+            Assert.True(Find<RadioButton>("window_radio_button").Checked);
+            Assert.True(Find<RadioButton>("radio_button_fps2").Checked);
+            Menu("save_menu_item");
+            Assert.Contains("screen_mode=0\n", Saved());
+            Assert.Contains("fps=60\n", Saved());
+        }
+
         [Theory]
         [InlineData(DialogResult.Yes, "screen_mode=0\n", true)]
         [InlineData(DialogResult.No, "screen_mode=1\n", true)]
