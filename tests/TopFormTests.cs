@@ -125,7 +125,10 @@ namespace WindowsFormsApplication1.Tests
         {
             Click("window_radio_button");
             Click("radio_button_fps1");
+            Click("device_radio_button");
 
+            Menu("undo_menu_item");
+            Assert.True(Find<RadioButton>("logged_radio_button").Checked);
             Menu("undo_menu_item");
             Assert.True(Find<RadioButton>("radio_button_fps2").Checked);
             Assert.True(Find<RadioButton>("window_radio_button").Checked);
