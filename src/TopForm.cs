@@ -13,7 +13,7 @@ namespace WindowsFormsApplication1
         private ResolutionList resolutions;
 
         // 履歴管理用クラス
-        private HistoryList hisotryList;
+        private HistoryList historyList;
 
         // 設定保存用Dllのラッパー構造体
         private Settings settings;
@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
 
             settings = new Settings();
             resolutions = new ResolutionList();
-            hisotryList = new HistoryList();
+            historyList = new HistoryList();
 
             SettingEditor.LoadSettings(ref settings);
             SettingEditor.EnumResolutionList(ref resolutions);
@@ -72,7 +72,7 @@ namespace WindowsFormsApplication1
         {
             // Undo history stands in for "unsaved". Undoing back to the last save counts as
             // unchanged, even though redo entries remain.
-            if (hisotryList.HasUndoHistory())
+            if (historyList.HasUndoHistory())
             {
                 DialogResult result = MessageBox.Show("編集中のデータがあります。\n設定を保存しますか？",
                     "質問",
@@ -124,7 +124,7 @@ namespace WindowsFormsApplication1
             SettingEditor.SaveSettings(ref settings);
             status_label.Text = "設定を保存しました。";
             // Clearing after the save stops the close prompt until the next edit.
-            hisotryList.Clear();
+            historyList.Clear();
         }
 
         private void close_menu_item_Click(object sender, EventArgs e)
@@ -171,7 +171,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
         private void AddScreenModeChangedHistory(int prev_mode, int next_mode)
@@ -192,7 +192,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
         private void window_radio_button_CheckedChanged(object sender, EventArgs e)
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
         private void radio_button_fps1_CheckedChanged(object sender, EventArgs e)
@@ -276,7 +276,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
         private void device_radio_button_CheckedChanged(object sender, EventArgs e)
@@ -341,7 +341,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
         private void audio_output_check_box_CheckedChanged(object sender, EventArgs e)
@@ -371,7 +371,7 @@ namespace WindowsFormsApplication1
                 ignorePostingHistory = false;
             };
 
-            hisotryList.AddHistory(doCommand, undoCommand);
+            historyList.AddHistory(doCommand, undoCommand);
         }
 
 
@@ -379,13 +379,13 @@ namespace WindowsFormsApplication1
         {
             status_label.Text = "";
             // Returns false at either end of the history, in which case nothing changes.
-            hisotryList.Undo();
+            historyList.Undo();
         }
 
         private void redo_menu_item_Click(object sender, EventArgs e)
         {
             status_label.Text = "";
-            hisotryList.Redo();
+            historyList.Redo();
         }
 
         // **************************************************
