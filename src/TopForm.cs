@@ -449,14 +449,14 @@ namespace WindowsFormsApplication1
 
         private void setEnableOutputFrame()
         {
-            video_output_check_box.Checked = settings.enable_output_frame == 1 ? true : false;
+            video_output_check_box.Checked = settings.enable_output_frame == 1;
             // Every refresh from settings also clears the status message.
             status_label.Text = "";
         }
 
         private void setEnableOutputAudio()
         {
-            audio_output_check_box.Checked = settings.enable_output_audio == 1 ? true : false;
+            audio_output_check_box.Checked = settings.enable_output_audio == 1;
             status_label.Text = "";
         }
 
